@@ -13,10 +13,10 @@
 #pragma warning disable 3016 // Disable "CS3016 Arrays as attribute arguments is not CLS-compliant"
 #pragma warning disable 8603 // Disable "CS8603 Converting null literal or possible null value to non-nullable type"
 
-using System = global::System;
-
 namespace Torvovex.CommunicationApi.Client
 {
+    using System = global::System;
+
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public enum Brand
     {

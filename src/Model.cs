@@ -3,6 +3,23 @@ namespace Torvovex.CommunicationApi.Client
     using System = global::System;
 
     /// <summary>
+    /// One file attached to a templated email. Content is written as base64 text.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class AttachmentModel 
+    {
+        [global::Newtonsoft.Json.JsonProperty("fileName", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string FileName { get; set; }
+
+        [global::Newtonsoft.Json.JsonProperty("content", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public byte[] Content { get; set; }
+
+        public AttachmentModel()
+        {
+        }
+    }
+
+    /// <summary>
     /// Request body for sending a templated email. Only BookingId must be present; the other ids
     /// and addresses are left out of the JSON when null, so the receiving side sees them as absent
     /// rather than as explicit nulls.
