@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
@@ -23,10 +25,11 @@ public class ModelTests
             BookingId = 7,
             Attachments = new List<AttachmentModel> { new AttachmentModel { FileName = "a.pdf", Content = new byte[] { 1, 2, 3 } } },
         };
+        var json = Write(model);
         Assert.True(Valid(model));
-        Assert.Equal("{\"attachments\":[{\"fileName\":\"a.pdf\",\"content\":\"AQID\"}],\"bookingId\":7}", Write(model));
+        Assert.Equal("{\"attachments\":[{\"fileName\":\"a.pdf\",\"content\":\"AQID\"}],\"bookingId\":7}", json);
 
-        var read = JsonConvert.DeserializeObject<EmailTemplateSendModel>(Write(model));
+        var read = JsonConvert.DeserializeObject<EmailTemplateSendModel>(json);
         Assert.Equal(new byte[] { 1, 2, 3 }, read.Attachments.Single().Content);
 
         model.Attachments = new List<AttachmentModel>();
@@ -107,10 +110,11 @@ public class ModelTests
     public void BrandIsWrittenAndReadAsItsEnumMemberValue()
     {
         var converter = new StringEnumConverter();
-        Assert.Equal("\"CrystalTravelUK\"", JsonConvert.SerializeObject(Brand.CrystalTravelUK, converter));
         foreach (var brand in Enum.GetValues<Brand>())
         {
+            var value = typeof(Brand).GetField(brand.ToString()).GetCustomAttribute<EnumMemberAttribute>().Value;
             var json = JsonConvert.SerializeObject(brand, converter);
+            Assert.Equal($"\"{value}\"", json);
             Assert.Equal(brand, JsonConvert.DeserializeObject<Brand>(json, converter));
         }
     }
