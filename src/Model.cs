@@ -78,7 +78,7 @@ namespace Torvovex.CommunicationApi.Client
         /// </summary>
         [global::Newtonsoft.Json.JsonProperty("bookingId", Required = global::Newtonsoft.Json.Required.Always)]
         [global::System.ComponentModel.DataAnnotations.Range(1D, double.MaxValue)]
-        public long BookingId { get; set; } = default!;
+        public long BookingId { get; set; }
 
         [global::Newtonsoft.Json.JsonProperty("to", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
         public string To { get; set; }
@@ -196,7 +196,7 @@ namespace Torvovex.CommunicationApi.Client
         /// </summary>
         [global::Newtonsoft.Json.JsonProperty("bookingId", Required = global::Newtonsoft.Json.Required.Always)]
         [global::System.ComponentModel.DataAnnotations.Range(1D, double.MaxValue)]
-        public long BookingId { get; set; } = default!;
+        public long BookingId { get; set; }
 
         public PdfTemplateConvertingModel()
         {
@@ -445,7 +445,7 @@ namespace Torvovex.CommunicationApi.Client
         /// as 0.
         /// </summary>
         [global::Newtonsoft.Json.JsonProperty("templateId", Required = global::Newtonsoft.Json.Required.Always)]
-        public long TemplateId { get; set; } = default!;
+        public long TemplateId { get; set; }
 
         [global::Newtonsoft.Json.JsonProperty("message", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Message { get; set; }
@@ -508,7 +508,7 @@ namespace Torvovex.CommunicationApi.Client
         /// An unset value is DateTime.MinValue and is still serialized.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.DateTime createdAt = default!;
+        private System.DateTime createdAt = default;
 
         [global::Newtonsoft.Json.JsonProperty("modifiedAt", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTime? ModifiedAt
@@ -534,7 +534,7 @@ namespace Torvovex.CommunicationApi.Client
         /// Deserialization throws if "id" is absent or null. An unset Id is sent as 0.
         /// </summary>
         [global::Newtonsoft.Json.JsonProperty("id", Required = global::Newtonsoft.Json.Required.Always)]
-        public long Id { get; set; } = default!;
+        public long Id { get; set; }
 
         /// <summary>
         /// The property must be present and not null in the JSON, and validation also rejects an
@@ -545,7 +545,7 @@ namespace Torvovex.CommunicationApi.Client
         public string Tag { get; set; }
 
         [global::Newtonsoft.Json.JsonProperty("brandId", Required = global::Newtonsoft.Json.Required.Always)]
-        public long BrandId { get; set; } = default!;
+        public long BrandId { get; set; }
 
         /// <summary>
         /// Same rule as Tag: the recipient must be present, not null, and not blank.
